@@ -1,0 +1,17 @@
+namespace ZalleDor
+{
+    using System.IO;
+
+    public static class ApplicationPath
+    {
+        public static bool DirectoryExists(string path)
+        {
+            return Directory.Exists(path);
+        }
+
+        public static bool FileExists(string path)
+        {
+            return File.Exists(path);
+        }
+    }
+}
