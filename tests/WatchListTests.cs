@@ -6,7 +6,7 @@ namespace ZalleDor
 
     public class WatchListTests
     {
-        private static string MakeSettings(string watchList)
+        private static void MakeSettings(string watchList)
         {
             string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(Path.Combine(root, "ACLog"));
@@ -17,7 +17,6 @@ namespace ZalleDor
             }
 
             MainWorker.userPathSettings = Path.Combine(root, "MD-QSO-Party-OutOfState");
-            return root;
         }
 
         [Fact]
