@@ -103,16 +103,13 @@ namespace ZalleDor
         {
             try
             {
+                VariablesWatchListRecords x = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
 
+                if (x != null)  // NotFound returns a null
                 {
-                    VariablesWatchListRecords x = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
-
-                    if (x != null)  // NotFound returns a null
-                    {
-                        return true;
-                    }
-
+                    return true;
                 }
+
                 return false;
             }
             catch
